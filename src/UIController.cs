@@ -1,0 +1,4 @@
+public class UIController {
+	public enum DialogResult { Yes, No }
+	public delegate void DialogResultDelegate(DialogResult result);
+}
