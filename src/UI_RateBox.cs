@@ -43,8 +43,8 @@ public class UI_RateBox : UI_Screen_Base {
 		keyFrameList.Add (new Keyframe(offset+0.4f, 1.0f)); 
 		Keyframe[] keyFrames = keyFrameList.ToArray(); 
 		string[] AttributesArray = { "localScale.x", "localScale.y" };
-		// WrapMode.Once plays the pop a single time, ending at full scale.
-		Animation anim = CreateAnimTool.AddAnim ("comeon", go, keyFrames, AttributesArray, WrapMode.Once);
+		// WrapMode.ClampForever plays the pop once and holds its last frame, at full scale.
+		Animation anim = CreateAnimTool.AddAnim ("comeon", go, keyFrames, AttributesArray, WrapMode.ClampForever);
 		anim.Play ("comeon");
 	}
 	

@@ -63,7 +63,7 @@ public class ParticleSystem : Component { public float duration, startLifetime; 
 
 public struct Keyframe { public Keyframe(float time, float value){ } }
 
-public enum WrapMode { Once = 1 }
+public enum WrapMode { ClampForever = 8 }
 
 public class AnimationCurve { public AnimationCurve(params Keyframe[] keys){ } }
 
